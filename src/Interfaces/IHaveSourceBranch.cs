@@ -1,0 +1,10 @@
+namespace Telrenia.PosApiDTOs.Interfaces
+{
+    /// <summary>
+    /// Branch the request or record comes from.
+    /// </summary>
+    public interface IHaveSourceBranch
+    {
+        int BranchId { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Telrenia.PosApiDTOs.Interfaces
+{
+    /// <summary>
+    /// Offset from UTC, given as an int.
+    /// </summary>
+    public interface IUtcOffset
+    {
+        int UtcOffset { get; set; }
+    }
+}
