@@ -32,6 +32,13 @@ namespace Telrenia.PosApiDTOs.Storage.Interfaces
         int ReversedBy { get; set; }
     }
 
+    /// <summary>
+    /// A storage receipt's store and receipt type, read through one type.
+    /// </summary>
+    public interface IStoreAndReceipt : IReceiptType, IStoreType
+    {
+    }
+
     public interface IStoreType
     {
         StoreTypeDto Store { get; set; }
