@@ -40,12 +40,16 @@ namespace Telrenia.PosApiDTOs
         public virtual UnitDto Unit { get; set; }
 
         /// <summary>
-        /// Throws NullReferenceException when other is null. Equals(object) is not overridden, so
-        /// code calling that overload falls back to reference equality.
+        /// False when other is null; Equals(object) gives the same answer.
         /// </summary>
         public bool Equals(ApiProductDto other)
         {
-           return this.ProductId.Equals(other.ProductId);
+           return other != null && this.ProductId.Equals(other.ProductId);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return this.Equals(obj as ApiProductDto);
         }
 
        

@@ -22,12 +22,16 @@ namespace Telrenia.PosApiDTOs
         public Boolean CanBeDeleted { get; set; }
 
         /// <summary>
-        /// Throws NullReferenceException when other is null. Equals(object) is not overridden, so
-        /// that overload compares references.
+        /// False when other is null; Equals(object) gives the same answer.
         /// </summary>
         public bool Equals(ProductTypeDto other)
         {
-            return this.ProductTypeId.Equals(other.ProductTypeId);
+            return other != null && this.ProductTypeId.Equals(other.ProductTypeId);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return this.Equals(obj as ProductTypeDto);
         }
 
         public override int GetHashCode()

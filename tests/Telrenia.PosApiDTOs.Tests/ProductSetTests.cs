@@ -27,6 +27,11 @@ namespace Telrenia.PosApiDTOs.Tests
 
             Assert.Equal(2, types.Count);
             Assert.Contains(new ProductTypeDto { ProductTypeId = 6 }, types);
+
+            Assert.True(new ApiProductDto { ProductId = 2 }.Equals((object)new ApiProductDto { ProductId = 2, Name = "Gel" }));
+            Assert.False(new ApiProductDto { ProductId = 2 }.Equals(null));
+            Assert.True(new ProductTypeDto { ProductTypeId = 6 }.Equals((object)new ProductTypeDto { ProductTypeId = 6 }));
+            Assert.False(new ProductTypeDto { ProductTypeId = 6 }.Equals(null));
         }
     }
 }
