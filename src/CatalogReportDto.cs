@@ -40,7 +40,7 @@ namespace Telrenia.PosApiDTOs
     {
         public int Id { get; set; }
         public string Name { get; set; }
-        public string EAN { get; set; }
+        public virtual string EAN { get; set; }
         public decimal FullPrice { get; set; }
         public decimal TaxRate { get; set; }
         public string TypeName { get; set; }
@@ -57,9 +57,9 @@ namespace Telrenia.PosApiDTOs
     public class CatalogReportProductItemDto:CatalogReportItemDto
     {
         /// <summary>
-        /// This hides the base EAN, so a value set through the base type is not the same property.
+        /// Overrides the base EAN, so a value set through the base type is the same property.
         /// </summary>
-        public string EAN { get; set; }
+        public override string EAN { get; set; }
         public bool NotForSale { get; set; }
         /// <summary>
         /// Null when the product does not map to a generic product.

@@ -63,10 +63,10 @@ namespace Telrenia.PosApiDTOs
         public short? PointDifference { get; set; }
         public int? ReversedBy { get; set; }
         /// <summary>
-        /// Typed int? unlike the string names in BillDto, so names cannot be carried here.
+        /// Names of whoever reversed the invoice, as in BillDto.
         /// </summary>
-        public int? ReversedByStaffFirstName { get; set; }
-        public int? ReversedByStaffLastName { get; set; }
+        public string ReversedByStaffFirstName { get; set; }
+        public string ReversedByStaffLastName { get; set; }
         /// <summary>
         /// DiscountInP is a percentage held in a byte, 0 to 255, while DiscountInCurrency is an
         /// amount.

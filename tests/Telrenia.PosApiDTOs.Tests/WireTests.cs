@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;
 using Telrenia.PosApiDTOs.Storage;
@@ -39,6 +40,14 @@ namespace Telrenia.PosApiDTOs.Tests
             var json = JsonSerializer.Serialize(new BranchVarDto { Key = BranchVarKey.NotFound, BranchId = 2 });
             Assert.Contains("\"Key\":-1", json);
             Assert.Equal(BranchVarKey.NotFound, JsonSerializer.Deserialize<BranchVarDto>(json).Key);
+
+            var invoice = JsonSerializer.Deserialize<InvoiceDto>("{\"ReversedByStaffFirstName\":\"Ana\",\"ReversedByStaffLastName\":\"Novak\"}");
+            Assert.Equal(("Ana", "Novak"), (invoice.ReversedByStaffFirstName, invoice.ReversedByStaffLastName));
+
+            var item = new CatalogReportProductItemDto();
+            ((CatalogReportItemDto)item).EAN = "3830001";
+            var report = new ProductCatalogReportDto { Items = new List<CatalogReportProductItemDto> { item } };
+            Assert.Contains("\"EAN\":\"3830001\"", JsonSerializer.Serialize(report));
         }
     }
 }
